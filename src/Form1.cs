@@ -24,6 +24,8 @@ namespace tva_app
 
         private void BTN_calcul_Click(object sender, EventArgs e)
         {
+            // Les messages d'erreur s'affichent en rouge
+            lbl_result.ForeColor = Color.Red;
             // On vérifie les champs vides
             if (txt_prix.Text == "" || txt_qte.Text == "" || txt_TVA.Text == "")
             {

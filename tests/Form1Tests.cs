@@ -46,8 +46,16 @@ namespace tva_app.Tests
         [Fact]
         public void Calculer_shows_the_total_including_tax()
         {
-            WithForm("12", "3", "20", "BTN_calcul",
-                form => Assert.Equal(Total(12, 3, 20), form.Controls["lbl_result"].Text));
+            WithForm("12", "3", "20", "BTN_calcul", form =>
+            {
+                Assert.Equal(Total(12, 3, 20), form.Controls["lbl_result"].Text);
+
+                // An error after a total is shown in red again.
+                form.Controls["txt_qte"].Text = "";
+                ((Button)form.Controls["BTN_calcul"]).PerformClick();
+                Assert.Equal("Champ vide", form.Controls["lbl_result"].Text);
+                Assert.Equal(Color.Red, form.Controls["lbl_result"].ForeColor);
+            });
         }
 
         [Fact]
