@@ -67,12 +67,12 @@ namespace tva_app
             }
 
             // Calcul du prix total TVA comprise
-            double montantTVA = prix * qte * (1 + tva / 100);
+            double prixTotal = prix * qte * (1 + tva / 100);
 
             // Affichage du prix total a payer
             lbl_result.ForeColor = Color.Black;
             // Unrounded total including tax, e.g. prix 10, qte 3, tva 20 gives 10 × 3 × 1.2 = 36.
-            lbl_result.Text = "Le prix total à payer est " + montantTVA;
+            lbl_result.Text = "Le prix total à payer est " + prixTotal;
 
         }
 
