@@ -51,7 +51,7 @@ namespace tva_app
             lbl_1.Size = new System.Drawing.Size(142, 32);
             lbl_1.TabIndex = 0;
             lbl_1.Text = "Prix Unitaire";
-            lbl_1.Click += label1_Click;
+            lbl_1.Click += lbl_1_Click;
             // 
             // lbl_2
             // 

@@ -12,7 +12,7 @@ namespace tva_app
 
         }
 
-        private void label1_Click(object sender, EventArgs e)
+        private void lbl_1_Click(object sender, EventArgs e)
         {
 
         }
